@@ -49,7 +49,8 @@ public class HealthShareUtil
 
     public static string Tee_NoTee(string sTee)
     {
-        return null;
+        string[] as_Tee = sTee.Split(',');
+        return Tee_NoTee(as_Tee[0], as_Tee[1]);
     }
 
     public static void No_Pos(string sNoTee, ref StringBuilder sForever, ref StringBuilder sMilk)

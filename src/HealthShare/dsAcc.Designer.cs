@@ -3,10 +3,155 @@ namespace HealthShare {
     ///表示type化的資料集類別。
     ///</summary>
     public partial class dsAcc : global::System.Data.DataSet {
+        
+        private AccNeatDataTable tableAccNeat;
+        
+        private AccDataTable tableAcc;
+        
+        private AccMomentDataTable tableAccMoment;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public dsAcc() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "dsAcc";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsAcc.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableAccNeat = new AccNeatDataTable();
+            base.Tables.Add(this.tableAccNeat);
+            this.tableAcc = new AccDataTable();
+            base.Tables.Add(this.tableAcc);
+            this.tableAccMoment = new AccMomentDataTable();
+            base.Tables.Add(this.tableAccMoment);
+        }
         /// <summary>
         ///表示從資料庫資料表 'AccNeat' 模組化之資料表的類別。
         ///</summary>
         public partial class AccNeatDataTable : global::System.Data.TypedTableBase<AccNeatRow> {
+            private global::System.Data.DataColumn columnAccID;
+            private global::System.Data.DataColumn columnPID;
+            private global::System.Data.DataColumn columnSexID;
+            private global::System.Data.DataColumn columnGradeID;
+            private global::System.Data.DataColumn columnSchYears;
+            private global::System.Data.DataColumn columnSem;
+            private global::System.Data.DataColumn columnMonths;
+            private global::System.Data.DataColumn columnDates;
+            private global::System.Data.DataColumn columnPlace;
+            private global::System.Data.DataColumn columnImport;
+            private global::System.Data.DataColumn columnMins;
+            private global::System.Data.DataColumn columnMoment;
+            private global::System.Data.DataColumn columnHead;
+            private global::System.Data.DataColumn columnEye;
+            private global::System.Data.DataColumn columnMouth;
+            private global::System.Data.DataColumn columnFace;
+            private global::System.Data.DataColumn columnNouse;
+            private global::System.Data.DataColumn columnChest;
+            private global::System.Data.DataColumn columnBelly;
+            private global::System.Data.DataColumn columnBack;
+            private global::System.Data.DataColumn columnShoulder;
+            private global::System.Data.DataColumn columnArm;
+            private global::System.Data.DataColumn columnWaist;
+            private global::System.Data.DataColumn columnLeg;
+            private global::System.Data.DataColumn columnFriction;
+            private global::System.Data.DataColumn columnSlash;
+            private global::System.Data.DataColumn columnPress;
+            private global::System.Data.DataColumn columnStrick;
+            private global::System.Data.DataColumn columnTwist;
+            private global::System.Data.DataColumn columnBurn;
+            private global::System.Data.DataColumn columnSting;
+            private global::System.Data.DataColumn columnFracture;
+            private global::System.Data.DataColumn columnOld;
+            private global::System.Data.DataColumn columnAOther;
+            private global::System.Data.DataColumn columnFever;
+            private global::System.Data.DataColumn columnDizzy;
+            private global::System.Data.DataColumn columnPuke;
+            private global::System.Data.DataColumn columnHeadache;
+            private global::System.Data.DataColumn columnToothache;
+            private global::System.Data.DataColumn columnStomachache;
+            private global::System.Data.DataColumn columnBellyache;
+            private global::System.Data.DataColumn columnDiarrhoea;
+            private global::System.Data.DataColumn columnMenses;
+            private global::System.Data.DataColumn columnPant;
+            private global::System.Data.DataColumn columnNoseBlood;
+            private global::System.Data.DataColumn columnRash;
+            private global::System.Data.DataColumn columnEyeache;
+            private global::System.Data.DataColumn columnHOther;
+            private global::System.Data.DataColumn columnWoundCare;
+            private global::System.Data.DataColumn columnIce;
+            private global::System.Data.DataColumn columnHot;
+            private global::System.Data.DataColumn columnRest;
+            private global::System.Data.DataColumn columnNoteParent;
+            private global::System.Data.DataColumn columnBackHome;
+            private global::System.Data.DataColumn columnHospital;
+            private global::System.Data.DataColumn columnEducation;
+            private global::System.Data.DataColumn columnMOther;
+            private global::System.Data.DataColumn columnHeat;
+            private global::System.Data.DataColumn columnNeck;
+            private global::System.Data.DataColumn columnButtock;
+            private global::System.Data.DataColumn columnPerineum;
+            private global::System.Data.DataColumn columnMemos;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccNeatDataTable() {
+                this.TableName = "AccNeat";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            private AccNeatRowChangeEventHandler dh;
+            private AccNeatRowChangeEventHandler di;
+            private AccNeatRowChangeEventHandler dj;
+            private AccNeatRowChangeEventHandler dk;
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccNeatRowChangeEventHandler AccNeatRowChanging {
+                add {
+                    this.dh += value;
+                }
+                remove {
+                    this.dh -= value;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccNeatRowChangeEventHandler AccNeatRowChanged {
+                add {
+                    this.di += value;
+                }
+                remove {
+                    this.di -= value;
+                }
+            }
+
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccNeatRowChangeEventHandler AccNeatRowDeleting {
+                add {
+                    this.dj += value;
+                }
+                remove {
+                    this.dj -= value;
+                }
+            }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccNeatRowChangeEventHandler AccNeatRowDeleted {
@@ -483,6 +628,153 @@ namespace HealthShare {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void RemoveAccNeatRow(AccNeatRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void AccNeatRowChangeEventHandler(object sender, AccNeatRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AccNeatRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal AccNeatRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class AccNeatRowChangeEvent : global::System.EventArgs {
+            
+            private AccNeatRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccNeatRowChangeEvent(AccNeatRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccNeatRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void AccRowChangeEventHandler(object sender, AccRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AccRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal AccRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class AccRowChangeEvent : global::System.EventArgs {
+            
+            private AccRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccRowChangeEvent(AccRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void AccMomentRowChangeEventHandler(object sender, AccMomentRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AccMomentRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal AccMomentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class AccMomentRowChangeEvent : global::System.EventArgs {
+            
+            private AccMomentRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccMomentRowChangeEvent(AccMomentRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccMomentRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
 

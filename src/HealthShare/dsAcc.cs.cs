@@ -9,6 +9,99 @@ namespace HealthShare {
     public partial class dsAcc : global::System.Data.DataSet {
         
         public partial class AccDataTable : global::System.Data.TypedTableBase<AccRow> {
+            private global::System.Data.DataColumn columnAccID;
+            private global::System.Data.DataColumn columnPID;
+            private global::System.Data.DataColumn columnSexID;
+            private global::System.Data.DataColumn columnGradeID;
+            private global::System.Data.DataColumn columnSchYears;
+            private global::System.Data.DataColumn columnSem;
+            private global::System.Data.DataColumn columnMonths;
+            private global::System.Data.DataColumn columnDates;
+            private global::System.Data.DataColumn columnPlace;
+            private global::System.Data.DataColumn columnImport;
+            private global::System.Data.DataColumn columnMoment;
+            private global::System.Data.DataColumn columnHead;
+            private global::System.Data.DataColumn columnEye;
+            private global::System.Data.DataColumn columnMouth;
+            private global::System.Data.DataColumn columnFace;
+            private global::System.Data.DataColumn columnNouse;
+            private global::System.Data.DataColumn columnChest;
+            private global::System.Data.DataColumn columnBelly;
+            private global::System.Data.DataColumn columnBack;
+            private global::System.Data.DataColumn columnArm;
+            private global::System.Data.DataColumn columnLeg;
+            private global::System.Data.DataColumn columnFriction;
+            private global::System.Data.DataColumn columnSlash;
+            private global::System.Data.DataColumn columnStrick;
+            private global::System.Data.DataColumn columnTwist;
+            private global::System.Data.DataColumn columnBurn;
+            private global::System.Data.DataColumn columnFracture;
+            private global::System.Data.DataColumn columnAOther;
+            private global::System.Data.DataColumn columnSting;
+            private global::System.Data.DataColumn columnOld;
+            private global::System.Data.DataColumn columnNoseBlood;
+            private global::System.Data.DataColumn columnDizzy;
+            private global::System.Data.DataColumn columnHeadache;
+            private global::System.Data.DataColumn columnFever;
+            private global::System.Data.DataColumn columnPuke;
+            private global::System.Data.DataColumn columnStomachache;
+            private global::System.Data.DataColumn columnDiarrhoea;
+            private global::System.Data.DataColumn columnToothache;
+            private global::System.Data.DataColumn columnMenses;
+            private global::System.Data.DataColumn columnHOther;
+            private global::System.Data.DataColumn columnWoundCare;
+            private global::System.Data.DataColumn columnIce;
+            private global::System.Data.DataColumn columnRest;
+            private global::System.Data.DataColumn columnNoteParent;
+            private global::System.Data.DataColumn columnHospital;
+            private global::System.Data.DataColumn columnEducation;
+            private global::System.Data.DataColumn columnBackHome;
+            private global::System.Data.DataColumn columnEyeache;
+            private global::System.Data.DataColumn columnHeat;
+            private global::System.Data.DataColumn columnNeck;
+            private global::System.Data.DataColumn columnPant;
+            private global::System.Data.DataColumn columnRash;
+            private global::System.Data.DataColumn columnBellyache;
+            private global::System.Data.DataColumn columnButtock;
+            private global::System.Data.DataColumn columnPerineum;
+            private global::System.Data.DataColumn columnMOther;
+            private global::System.Data.DataColumn columnMemos;
+            private global::System.Data.DataColumn columnHot;
+            private global::System.Data.DataColumn columnPlaceContext;
+            private global::System.Data.DataColumn columnMomentContext;
+            private global::System.Data.DataColumn columnGuy;
+            private global::System.Data.DataColumn columnYears;
+            private global::System.Data.DataColumn columnClassID;
+            private global::System.Data.DataColumn columnSeat;
+            private global::System.Data.DataColumn columnClass;
+            private global::System.Data.DataColumn columnPress;
+            private global::System.Data.DataColumn columnShoulder;
+            private global::System.Data.DataColumn columnMins;
+            private global::System.Data.DataColumn columnGrade;
+            private global::System.Data.DataColumn columnBoolStr;
+            private global::System.Data.DataColumn columnWaist;
+            private global::System.Data.DataColumn columncSex;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AccDataTable() {
+                this.TableName = "Acc";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccRowChangeEventHandler AccRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccRowChangeEventHandler AccRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccRowChangeEventHandler AccRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AccRowChangeEventHandler AccRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -565,6 +658,110 @@ namespace HealthShare {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccMomentRowChangeEventHandler AccMomentRowChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnContext = base.Columns["Context"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnContext = new global::System.Data.DataColumn("Context", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContext);
+                this.columnContext.MaxLength = 6;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AccMomentRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.AccMomentRowChanged != null)) {
+                    this.AccMomentRowChanged(this, new AccMomentRowChangeEvent(((AccMomentRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.AccMomentRowChanging != null)) {
+                    this.AccMomentRowChanging(this, new AccMomentRowChangeEvent(((AccMomentRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsAcc ds = new dsAcc();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "AccMomentDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
     }
 }

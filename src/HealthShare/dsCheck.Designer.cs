@@ -13,12 +13,209 @@ namespace HealthShare {
         [global::System.Xml.Serialization.XmlRootAttribute("dsCheck")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
         public partial class dsCheck : global::System.Data.DataSet {
+        
+        private ChecksDataTable tableChecks;
+        
+        private ChecksLabDataTable tableChecksLab;
+        
+        private Checks2DataTable tableChecks2;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public dsCheck() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "dsCheck";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsCheck.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableChecks = new ChecksDataTable();
+            base.Tables.Add(this.tableChecks);
+            this.tableChecksLab = new ChecksLabDataTable();
+            base.Tables.Add(this.tableChecksLab);
+            this.tableChecks2 = new Checks2DataTable();
+            base.Tables.Add(this.tableChecks2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsCheck ds = new dsCheck();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
             [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
             public partial class ChecksDataTable : global::System.Data.TypedTableBase<ChecksRow> {
+            private global::System.Data.DataColumn columnPID;
+            private global::System.Data.DataColumn columnGradeID;
+            private global::System.Data.DataColumn columnYears;
+            private global::System.Data.DataColumn columnSem;
+            private global::System.Data.DataColumn columnE01;
+            private global::System.Data.DataColumn columnEFar;
+            private global::System.Data.DataColumn columnENear;
+            private global::System.Data.DataColumn columnESan;
+            private global::System.Data.DataColumn columnEWeak;
+            private global::System.Data.DataColumn columnESight99;
+            private global::System.Data.DataColumn columnEsight99state;
+            private global::System.Data.DataColumn columnE07;
+            private global::System.Data.DataColumn columnE02;
+            private global::System.Data.DataColumn columnE02KindID;
+            private global::System.Data.DataColumn columnE04;
+            private global::System.Data.DataColumn columnE05;
+            private global::System.Data.DataColumn columnE06;
+            private global::System.Data.DataColumn columnE99;
+            private global::System.Data.DataColumn columnE99State;
+            private global::System.Data.DataColumn columnO01;
+            private global::System.Data.DataColumn columnO01KindID;
+            private global::System.Data.DataColumn columnO03;
+            private global::System.Data.DataColumn columnO02;
+            private global::System.Data.DataColumn columnO04;
+            private global::System.Data.DataColumn columnO05;
+            private global::System.Data.DataColumn columnO06;
+            private global::System.Data.DataColumn columnO07;
+            private global::System.Data.DataColumn columnO08;
+            private global::System.Data.DataColumn columnO09;
+            private global::System.Data.DataColumn columnO10;
+            private global::System.Data.DataColumn columnO99;
+            private global::System.Data.DataColumn columnO99state;
+            private global::System.Data.DataColumn columnC01;
+            private global::System.Data.DataColumn columnN02;
+            private global::System.Data.DataColumn columnN03;
+            private global::System.Data.DataColumn columnN99;
+            private global::System.Data.DataColumn columnN99State;
+            private global::System.Data.DataColumn columnC03;
+            private global::System.Data.DataColumn columnH01;
+            private global::System.Data.DataColumn columnH02;
+            private global::System.Data.DataColumn columnH03;
+            private global::System.Data.DataColumn columnC99;
+            private global::System.Data.DataColumn columnC99State;
+            private global::System.Data.DataColumn columnH04;
+            private global::System.Data.DataColumn columnG02;
+            private global::System.Data.DataColumn columnB99;
+            private global::System.Data.DataColumn columnB99State;
+            private global::System.Data.DataColumn columnC02;
+            private global::System.Data.DataColumn columnL02;
+            private global::System.Data.DataColumn columnL03;
+            private global::System.Data.DataColumn columnL04;
+            private global::System.Data.DataColumn columnS06;
+            private global::System.Data.DataColumn columnL99;
+            private global::System.Data.DataColumn columnL99State;
+            private global::System.Data.DataColumn columnG01;
+            private global::System.Data.DataColumn columnG03;
+            private global::System.Data.DataColumn columnG06;
+            private global::System.Data.DataColumn columnG05;
+            private global::System.Data.DataColumn columnG99;
+            private global::System.Data.DataColumn columnG99state;
+            private global::System.Data.DataColumn columnS02;
+            private global::System.Data.DataColumn columnS01;
+            private global::System.Data.DataColumn columnS03;
+            private global::System.Data.DataColumn columnS04;
+            private global::System.Data.DataColumn columnS08;
+            private global::System.Data.DataColumn columnS05;
+            private global::System.Data.DataColumn columnS99;
+            private global::System.Data.DataColumn columnS99STATE;
+            private global::System.Data.DataColumn columnT01;
+            private global::System.Data.DataColumn columnT02;
+            private global::System.Data.DataColumn columnT04;
+            private global::System.Data.DataColumn columnT05;
+            private global::System.Data.DataColumn columnT06;
+            private global::System.Data.DataColumn columnT07;
+            private global::System.Data.DataColumn columnT08;
+            private global::System.Data.DataColumn columnT09;
+            private global::System.Data.DataColumn columnT99;
+            private global::System.Data.DataColumn columnT99state;
+            private global::System.Data.DataColumn columnTMilkForever;
+            private global::System.Data.DataColumn columnSomeProblem;
+            private global::System.Data.DataColumn columnSubjects;
+            private global::System.Data.DataColumn columnOtherAdvice;
+            private global::System.Data.DataColumn columnCheckUnit;
+            private global::System.Data.DataColumn columnDoctor;
+            private global::System.Data.DataColumn columnTeeDoctor;
+            private global::System.Data.DataColumn columnFinished;
+            private global::System.Data.DataColumn columnFinishSubjects;
+            private global::System.Data.DataColumn columnTrace;
+            private global::System.Data.DataColumn columnTraceItems;
+            private global::System.Data.DataColumn columnMemos;
+            private global::System.Data.DataColumn columnLimit;
+            private global::System.Data.DataColumn columnAssist;
+            private global::System.Data.DataColumn columnSpecial;
+            private global::System.Data.DataColumn columnCheckDate;
+            private global::System.Data.DataColumn columnSexID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksDataTable() {
+                this.TableName = "Checks";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksRowChangeEventHandler ChecksRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksRowChangeEventHandler ChecksRowChanged;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public ChecksRow AddChecksRow(string PID, short GradeID, short Years, short Sem, short E01, bool EFar, bool ENear, bool ESan, bool EWeak, bool ESight99, string Esight99state, short E07, short E02, short E02KindID, short E04, short E05, short E06, short E99, string E99State, short O01, short O01KindID, short O03, short O02, short O04, short O05, short O06, short O07, short O08, short O09, short O10, short O99, string O99state, short C01, short N02, short N03, short N99, string N99State, short C03, short H01, short H02, short H03, short C99, string C99State, short H04, short G02, short B99, string B99State, short C02, short L02, short L03, short L04, short S06, short L99, string L99State, short G01, short G03, short G06, short G05, short G99, string G99state, short S02, short S01, short S03, short S04, short S08, short S05, short S99, string S99STATE, short T01, short T02, short T04, short T05, short T06, short T07, short T08, short T09, short T99, string T99state, string TMilkForever, bool SomeProblem, string Subjects, string OtherAdvice, string CheckUnit, string Doctor, string TeeDoctor, bool Finished, string FinishSubjects, bool Trace, string TraceItems, string Memos, bool Limit, bool Assist, bool Special, System.DateTime CheckDate, short SexID) {
@@ -568,6 +765,216 @@ namespace HealthShare {
                 base.OnRowChanging(e);
                 if ((this.ChecksRowChanging != null)) {
                     this.ChecksRowChanging(this, new ChecksRowChangeEvent(((ChecksRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsCheck ds = new dsCheck();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ChecksDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ChecksRowChangeEventHandler(object sender, ChecksRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ChecksRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ChecksRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ChecksRowChangeEvent : global::System.EventArgs {
+            
+            private ChecksRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksRowChangeEvent(ChecksRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ChecksLabRowChangeEventHandler(object sender, ChecksLabRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ChecksLabRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ChecksLabRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ChecksLabRowChangeEvent : global::System.EventArgs {
+            
+            private ChecksLabRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksLabRowChangeEvent(ChecksLabRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksLabRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void Checks2RowChangeEventHandler(object sender, Checks2RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class Checks2Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal Checks2Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class Checks2RowChangeEvent : global::System.EventArgs {
+            
+            private Checks2Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Checks2RowChangeEvent(Checks2Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Checks2Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

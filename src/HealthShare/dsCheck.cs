@@ -12,6 +12,162 @@ namespace HealthShare {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ChecksLabDataTable : global::System.Data.TypedTableBase<ChecksLabRow> {
+            private global::System.Data.DataColumn columnPID;
+            private global::System.Data.DataColumn columnGradeID;
+            private global::System.Data.DataColumn columnYears;
+            private global::System.Data.DataColumn columnSem;
+            private global::System.Data.DataColumn columnE01;
+            private global::System.Data.DataColumn columnEFar;
+            private global::System.Data.DataColumn columnENear;
+            private global::System.Data.DataColumn columnESan;
+            private global::System.Data.DataColumn columnEWeak;
+            private global::System.Data.DataColumn columnESight99;
+            private global::System.Data.DataColumn columnEsight99state;
+            private global::System.Data.DataColumn columnE07;
+            private global::System.Data.DataColumn columnE02;
+            private global::System.Data.DataColumn columnE02KindID;
+            private global::System.Data.DataColumn columnE04;
+            private global::System.Data.DataColumn columnE05;
+            private global::System.Data.DataColumn columnE06;
+            private global::System.Data.DataColumn columnE99;
+            private global::System.Data.DataColumn columnE99State;
+            private global::System.Data.DataColumn columnO01;
+            private global::System.Data.DataColumn columnO01KindID;
+            private global::System.Data.DataColumn columnO03;
+            private global::System.Data.DataColumn columnO02;
+            private global::System.Data.DataColumn columnO04;
+            private global::System.Data.DataColumn columnO05;
+            private global::System.Data.DataColumn columnO06;
+            private global::System.Data.DataColumn columnO07;
+            private global::System.Data.DataColumn columnO08;
+            private global::System.Data.DataColumn columnO09;
+            private global::System.Data.DataColumn columnO10;
+            private global::System.Data.DataColumn columnO99;
+            private global::System.Data.DataColumn columnO99state;
+            private global::System.Data.DataColumn columnC01;
+            private global::System.Data.DataColumn columnN02;
+            private global::System.Data.DataColumn columnN03;
+            private global::System.Data.DataColumn columnN99;
+            private global::System.Data.DataColumn columnN99State;
+            private global::System.Data.DataColumn columnC03;
+            private global::System.Data.DataColumn columnH01;
+            private global::System.Data.DataColumn columnH02;
+            private global::System.Data.DataColumn columnH03;
+            private global::System.Data.DataColumn columnC99;
+            private global::System.Data.DataColumn columnC99State;
+            private global::System.Data.DataColumn columnH04;
+            private global::System.Data.DataColumn columnG02;
+            private global::System.Data.DataColumn columnB99;
+            private global::System.Data.DataColumn columnB99State;
+            private global::System.Data.DataColumn columnC02;
+            private global::System.Data.DataColumn columnL02;
+            private global::System.Data.DataColumn columnL03;
+            private global::System.Data.DataColumn columnL04;
+            private global::System.Data.DataColumn columnS06;
+            private global::System.Data.DataColumn columnL99;
+            private global::System.Data.DataColumn columnL99State;
+            private global::System.Data.DataColumn columnG01;
+            private global::System.Data.DataColumn columnG03;
+            private global::System.Data.DataColumn columnG06;
+            private global::System.Data.DataColumn columnG05;
+            private global::System.Data.DataColumn columnG99;
+            private global::System.Data.DataColumn columnG99state;
+            private global::System.Data.DataColumn columnS02;
+            private global::System.Data.DataColumn columnS01;
+            private global::System.Data.DataColumn columnS03;
+            private global::System.Data.DataColumn columnS04;
+            private global::System.Data.DataColumn columnS08;
+            private global::System.Data.DataColumn columnS05;
+            private global::System.Data.DataColumn columnS99;
+            private global::System.Data.DataColumn columnS99STATE;
+            private global::System.Data.DataColumn columnT01;
+            private global::System.Data.DataColumn columnT02;
+            private global::System.Data.DataColumn columnT04;
+            private global::System.Data.DataColumn columnT05;
+            private global::System.Data.DataColumn columnT06;
+            private global::System.Data.DataColumn columnT07;
+            private global::System.Data.DataColumn columnT08;
+            private global::System.Data.DataColumn columnT09;
+            private global::System.Data.DataColumn columnT99;
+            private global::System.Data.DataColumn columnT99state;
+            private global::System.Data.DataColumn columnTMilkForever;
+            private global::System.Data.DataColumn columnPr;
+            private global::System.Data.DataColumn columnUr;
+            private global::System.Data.DataColumn columnSomeProblem;
+            private global::System.Data.DataColumn columnSubjects;
+            private global::System.Data.DataColumn columnOtherAdvice;
+            private global::System.Data.DataColumn columnCheckUnit;
+            private global::System.Data.DataColumn columnDoctor;
+            private global::System.Data.DataColumn columnTeeDoctor;
+            private global::System.Data.DataColumn columnFinished;
+            private global::System.Data.DataColumn columnFinishSubjects;
+            private global::System.Data.DataColumn columnTrace;
+            private global::System.Data.DataColumn columnTraceItems;
+            private global::System.Data.DataColumn columnMemos;
+            private global::System.Data.DataColumn columnLimit;
+            private global::System.Data.DataColumn columnAssist;
+            private global::System.Data.DataColumn columnSpecial;
+            private global::System.Data.DataColumn columnCheckDate;
+            private global::System.Data.DataColumn columnSexID;
+            private global::System.Data.DataColumn columnClassID;
+            private global::System.Data.DataColumn columnSeat;
+            private global::System.Data.DataColumn columnGuy;
+            private global::System.Data.DataColumn columnPrDate;
+            private global::System.Data.DataColumn columnPrDrug;
+            private global::System.Data.DataColumn columnPr2;
+            private global::System.Data.DataColumn columnPrDate2;
+            private global::System.Data.DataColumn columnUrSem;
+            private global::System.Data.DataColumn columnUrDate;
+            private global::System.Data.DataColumn columnUrSugar;
+            private global::System.Data.DataColumn columnUrPro;
+            private global::System.Data.DataColumn columnUrBlood;
+            private global::System.Data.DataColumn columnUrPH;
+            private global::System.Data.DataColumn columnUr2;
+            private global::System.Data.DataColumn columnUrDate2;
+            private global::System.Data.DataColumn columnUrSugar2;
+            private global::System.Data.DataColumn columnUrPro2;
+            private global::System.Data.DataColumn columnUrBlood2;
+            private global::System.Data.DataColumn columnUrPH2;
+            private global::System.Data.DataColumn columnUrFollow;
+            private global::System.Data.DataColumn columnPrSem;
+            private global::System.Data.DataColumn columnSchYears;
+            private global::System.Data.DataColumn columnWaist;
+            private global::System.Data.DataColumn columnWaistResult;
+            private global::System.Data.DataColumn columnSBP;
+            private global::System.Data.DataColumn columnDBP;
+            private global::System.Data.DataColumn columnBPResult;
+            private global::System.Data.DataColumn columnT11;
+            private global::System.Data.DataColumn columnT12;
+            private global::System.Data.DataColumn columnT13;
+            private global::System.Data.DataColumn columnT14;
+            private global::System.Data.DataColumn columnT15;
+            private global::System.Data.DataColumn columnN04;
+            private global::System.Data.DataColumn columnL05;
+            private global::System.Data.DataColumn columnH05;
+            private global::System.Data.DataColumn columnN05;
+            private global::System.Data.DataColumn columnL06;
+            private global::System.Data.DataColumn columnH06;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ChecksLabDataTable() {
+                this.TableName = "ChecksLab";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksLabRowChangeEventHandler ChecksLabRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksLabRowChangeEventHandler ChecksLabRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksLabRowChangeEventHandler ChecksLabRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ChecksLabRowChangeEventHandler ChecksLabRowDeleted;
             
             /// <summary>
             /// Builds the schema once, when the table is constructed. Column order here fixes each
