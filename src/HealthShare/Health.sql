@@ -102,7 +102,7 @@ CREATE TABLE Checks (
     Trace bit NOT NULL DEFAULT 0,
     TraceItems nvarchar(60) NULL,
     Memos nvarchar(255) NULL,
-    Limit bit NULL,
+    [Limit] bit NULL,
     Assist bit NULL,
     Special bit NULL,
     CheckDate datetime NULL,
