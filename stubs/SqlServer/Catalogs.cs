@@ -23,7 +23,7 @@ namespace SqlServerStandIn
         static readonly Regex UseRegex = new Regex(@"^\s*use\s+\[?(\w+)\]?\s*;?", RegexOptions.IgnoreCase);
         static readonly Regex CreateProcRegex = new Regex(@"^\s*create\s+proc(?:edure)?\s+\[?(\w+)\]?.*?\bas\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         static readonly Regex BareNameRegex = new Regex(@"^\s*(\w+)\s*;?\s*$");
-        static readonly Regex QualifiedNameRegex = new Regex(@"'(?:[^']|'')*'|\b([A-Za-z_]\w*)\.([A-Za-z_]\w*)\b");
+        static readonly Regex QualifiedNameRegex = new Regex(@"'(?:[^']|'')*'|--[^\n]*|\b([A-Za-z_]\w*)\.([A-Za-z_]\w*)\b");
 
         readonly string folder;
         SqliteConnection conn;
@@ -74,7 +74,7 @@ namespace SqlServerStandIn
             if (string.Equals(Current, "master", StringComparison.OrdinalIgnoreCase) && sql.IndexOf("sysdatabases", StringComparison.OrdinalIgnoreCase) >= 0)
                 FillSysdatabases();
             if (sql.Trim().Length == 0) return new List<ResultSet>();
-            // Table.Column becomes Table.[Column]; string literals stay as they are.
+            // Table.Column becomes Table.[Column]; string literals and comments stay as they are.
             sql = QualifiedNameRegex.Replace(sql, q => q.Groups[1].Success ? q.Groups[1].Value + ".[" + q.Groups[2].Value + "]" : q.Value);
             return Run(sql, parameters, out affected);
         }

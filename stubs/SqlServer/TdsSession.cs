@@ -69,11 +69,10 @@ namespace SqlServerStandIn
                     }
                 }
             }
-            catch (IOException)
+            catch (Exception e)
             {
-            }
-            catch (SocketException)
-            {
+                // The client has gone, or sent what the stand-in can't read: only this session ends.
+                if (!(e is IOException) && !(e is SocketException)) Console.Error.WriteLine(e.Message);
             }
         }
 
