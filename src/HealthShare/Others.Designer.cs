@@ -16,7 +16,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public TableHealthDataTable() {
+            public TableHealthDataTable() {
                 this.TableName = "TableHealth";
                 this.BeginInit();
                 this.InitClass();
@@ -25,7 +25,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn TableNameColumn {
+            public global::System.Data.DataColumn TableNameColumn {
                 get {
                     return this.columnTableName;
                 }
@@ -33,13 +33,13 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TableHealthRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        private void InitClass() {
+            private void InitClass() {
                 this.columnTableName = new global::System.Data.DataColumn("TableName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTableName);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -59,14 +59,14 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        internal TableHealthRow(global::System.Data.DataRowBuilder rb) : 
+            internal TableHealthRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableTableHealth = ((TableHealthDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public string TableName {
+            public string TableName {
                 get {
                     return ((string)(this[this.tableTableHealth.TableNameColumn]));
                 }

@@ -19,7 +19,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public Class0DataTable() {
+            public Class0DataTable() {
                 this.TableName = "Class0";
                 this.BeginInit();
                 this.InitClass();
@@ -28,7 +28,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn ClassIDColumn {
+            public global::System.Data.DataColumn ClassIDColumn {
                 get {
                     return this.columnClassID;
                 }
@@ -36,7 +36,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn Class1Column {
+            public global::System.Data.DataColumn Class1Column {
                 get {
                     return this.columnClass1;
                 }
@@ -44,7 +44,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn Class2Column {
+            public global::System.Data.DataColumn Class2Column {
                 get {
                     return this.columnClass2;
                 }
@@ -52,7 +52,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn Class3Column {
+            public global::System.Data.DataColumn Class3Column {
                 get {
                     return this.columnClass3;
                 }
@@ -60,13 +60,13 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Class0Row(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        private void InitClass() {
+            private void InitClass() {
                 this.columnClassID = new global::System.Data.DataColumn("ClassID", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnClassID);
                 this.columnClass1 = new global::System.Data.DataColumn("Class1", typeof(string), null, global::System.Data.MappingType.Element);
@@ -94,14 +94,14 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        internal Class0Row(global::System.Data.DataRowBuilder rb) : 
+            internal Class0Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableClass0 = ((Class0DataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public short ClassID {
+            public short ClassID {
                 get {
                     return ((short)(this[this.tableClass0.ClassIDColumn]));
                 }
@@ -109,7 +109,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public string Class1 {
+            public string Class1 {
                 get {
                     try {
                         return ((string)(this[this.tableClass0.Class1Column]));
@@ -122,7 +122,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public string Class2 {
+            public string Class2 {
                 get {
                     try {
                         return ((string)(this[this.tableClass0.Class2Column]));
@@ -135,7 +135,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public string Class3 {
+            public string Class3 {
                 get {
                     try {
                         return ((string)(this[this.tableClass0.Class3Column]));
@@ -148,19 +148,19 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public bool IsClass1Null() {
+            public bool IsClass1Null() {
                 return this.IsNull(this.tableClass0.Class1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public bool IsClass2Null() {
+            public bool IsClass2Null() {
                 return this.IsNull(this.tableClass0.Class2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public bool IsClass3Null() {
+            public bool IsClass3Null() {
                 return this.IsNull(this.tableClass0.Class3Column);
             }
         }
@@ -176,7 +176,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public YearsClassDataTable() {
+            public YearsClassDataTable() {
                 this.TableName = "YearsClass";
                 this.BeginInit();
                 this.InitClass();
@@ -185,23 +185,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn YearsColumn {
-                get {
-                    return this.columnYears;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn ClassIDColumn {
-                get {
-                    return this.columnClassID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public global::System.Data.DataColumn ClassColumn {
+            public global::System.Data.DataColumn ClassColumn {
                 get {
                     return this.columnClass;
                 }
@@ -209,7 +193,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        [global::System.ComponentModel.Browsable(false)]
+            [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
                     return this.Rows.Count;
@@ -218,7 +202,7 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public YearsClassRow this[int index] {
+            public YearsClassRow this[int index] {
                 get {
                     return ((YearsClassRow)(this.Rows[index]));
                 }
@@ -226,13 +210,13 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new YearsClassRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        private void InitClass() {
+            private void InitClass() {
                 this.columnYears = new global::System.Data.DataColumn("Years", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYears);
                 this.columnClassID = new global::System.Data.DataColumn("ClassID", typeof(short), null, global::System.Data.MappingType.Element);
@@ -257,30 +241,14 @@ namespace HealthShare {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        internal YearsClassRow(global::System.Data.DataRowBuilder rb) : 
+            internal YearsClassRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableYearsClass = ((YearsClassDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public short Years {
-                get {
-                    return ((short)(this[this.tableYearsClass.YearsColumn]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public short ClassID {
-                get {
-                    return ((short)(this[this.tableYearsClass.ClassIDColumn]));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-                        public string Class {
+            public string Class {
                 get {
                     try {
                         return ((string)(this[this.tableYearsClass.ClassColumn]));

@@ -16,7 +16,7 @@ namespace SqlServerStandIn
         const byte DoneToken = 0xFD, DoneProcToken = 0xFE, DoneInProcToken = 0xFF;
         const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttn = 0x20;
         const ushort SelectCmd = 0xC1;
-        const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, NumericN = 0x6C, DateTimeN = 0x6F, NVarChar = 0xE7, VarChar = 0xA7;
+        const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, NumericN = 0x6C, DateTimeN = 0x6F, NVarChar = 0xE7;
         // Latin1_General_CI_AS: LCID 1033, case-insensitive, sort id 0.
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x00 };
         static readonly DateTime BaseDate = new DateTime(1900, 1, 1);
@@ -233,17 +233,15 @@ namespace SqlServerStandIn
                     p += length;
                     return d;
                 case NVarChar:
-                case VarChar:
                     int max = BitConverter.ToUInt16(b, p);
                     p += 2 + 5;
-                    Encoding encoding = type == NVarChar ? Encoding.Unicode : Encoding.GetEncoding("iso-8859-1");
                     if (max != 0xFFFF)
                     {
                         length = BitConverter.ToUInt16(b, p);
                         p += 2;
                         if (length == 0xFFFF) return null;
                         p += length;
-                        return encoding.GetString(b, p - length, length);
+                        return Encoding.Unicode.GetString(b, p - length, length);
                     }
                     // PLP: total length (all ones for null), then chunks ended by a zero length.
                     if (BitConverter.ToUInt64(b, p) == ulong.MaxValue)
@@ -259,7 +257,7 @@ namespace SqlServerStandIn
                         p += 4 + length;
                     }
                     p += 4;
-                    return encoding.GetString(ms.ToArray());
+                    return Encoding.Unicode.GetString(ms.ToArray());
                 default:
                     throw new NotSupportedException("The SQL Server stand-in takes no parameter of TDS type 0x" + type.ToString("X2") + ".");
             }
@@ -268,12 +266,8 @@ namespace SqlServerStandIn
         static object FixedValue(byte type, byte[] b, int p, int length)
         {
             if (type == BitN) return b[p] != 0;
-            if (type == FltN) return length == 4 ? (object)BitConverter.ToSingle(b, p) : BitConverter.ToDouble(b, p);
-            if (type == DateTimeN)
-            {
-                if (length == 4) return BaseDate.AddDays(BitConverter.ToUInt16(b, p)).AddMinutes(BitConverter.ToUInt16(b, p + 2));
-                return BaseDate.AddDays(BitConverter.ToInt32(b, p)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, p + 4) * (TimeSpan.TicksPerSecond / 300.0)));
-            }
+            if (type == FltN) return BitConverter.ToDouble(b, p);
+            if (type == DateTimeN) return BaseDate.AddDays(BitConverter.ToInt32(b, p)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, p + 4) * (TimeSpan.TicksPerSecond / 300.0)));
             switch (length)
             {
                 case 1: return b[p];
@@ -402,12 +396,10 @@ namespace SqlServerStandIn
                     }
                     else if (d.Contains("bigint")) Set(IntN, 8);
                     else if (d.Contains("smallint")) Set(IntN, 2);
-                    else if (d.Contains("tinyint")) Set(IntN, 1);
                     else if (d.Contains("int")) Set(IntN, 4);
                     else if (d.Contains("bit")) Set(BitN, 1);
                     else if (d.Contains("date")) Set(DateTimeN, 8);
-                    else if (d.Contains("real") || d.Contains("float") || d.Contains("double")) Set(FltN, 8);
-                    else if (d.Contains("dec") || d.Contains("numeric") || d.Contains("money"))
+                    else if (d.Contains("dec") || d.Contains("numeric"))
                     {
                         Set(DecimalN, 17);
                         precision = 18;
