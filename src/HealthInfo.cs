@@ -78,7 +78,7 @@ public class HealthInfo
         bool bRet = false;
         string sSql = "Select PW from vSchools where SchoolID='" + (sSchoolID == null ? null : sSchoolID.Replace("'", "''")) + "'";
         string ConStr = Se.sGovConnStr;
-        string sPWDB = DM.ExecuteScalar(ConStr, sSql).ToString();
+        string sPWDB = Convert.ToString(DM.ExecuteScalar(ConStr, sSql));
         if (sPWDB.Length >= 8)
         {
             sPWDB = Util.StringToSha1Base64(sPWDB);
@@ -91,10 +91,13 @@ public class HealthInfo
     public static string SuperPW()
     {
         string sPW;
+        //■ 以站台自設的密鑰 Se.sSuperPWKey 產生, 未設密鑰時沒有超級密碼
+        if (string.IsNullOrEmpty(Se.sSuperPWKey)) return null;
         int iDay = DateTime.Today.Day;
         int iMonth = DateTime.Today.Month;
         int iPW = iDay * iMonth * 3 + 100;
-        sPW = iPW.ToString();
+        using (HMACSHA256 hmac = new HMACSHA256(System.Text.Encoding.UTF8.GetBytes(Se.sSuperPWKey)))
+            sPW = Convert.ToBase64String(hmac.ComputeHash(System.Text.Encoding.UTF8.GetBytes(iPW.ToString())));
         return sPW;
     }
 
@@ -144,7 +147,7 @@ public class HealthInfo
     public static string sMilkTeeResultList = "  無異狀,d 齲齒,m 缺牙,f 已矯治,e 待拔牙,G 阻生齒,S 贅生牙";
     public static string sForeverTeeResultList = "  無異狀,D 齲齒,M 缺牙,F 已矯治,E 待拔牙,G 阻生齒,S 贅生牙";
     //■ 口內照/牙齒一次組成一個字串
-    public static string TMilkForeverRegular = @"(([1-4]{1}[1-8]{1}[D|M|F|E|d|m|f|e|g|G|s|S]{1})|([5-8]{1}[1-5]{1}[D|M|F|E|d|m|f|e|g|G|s|S]{1}))*";
+    public static string TMilkForeverRegular = @"(([1-4]{1}[1-8]{1}[DMFEdmfegGsS]{1})|([5-8]{1}[1-5]{1}[DMFEdmfegGsS]{1}))*";
     public static string TMilkForeverRegularErrMsg = @"三個字元為一組, 第一個字元1或5或8或4,第二個字元1-8,第一個字元M或D或F或E或0或S";
 
     private static System.Collections.Hashtable GeHashTable(string sSql, string sKeyField, string sValueField, string sSessionName)
@@ -156,15 +159,20 @@ public class HealthInfo
             sSql = string.Format(sSql, sKeyField, sValueField);
             System.Data.SqlClient.SqlDataReader oData = DM.ExecuteReader(sSql);
 
-            while (oData.Read())
+            try
             {
-                string sKey = oData[sKeyField].ToString().Trim();
-                string sValue = oData[sValueField].ToString();
-                sValue = sValue.Trim();
-                htTemp.Add(sKey, sValue);
+                while (oData.Read())
+                {
+                    string sKey = oData[sKeyField].ToString().Trim();
+                    string sValue = oData[sValueField].ToString();
+                    sValue = sValue.Trim();
+                    htTemp.Add(sKey, sValue);
+                }
             }
-
-            oData.Close();
+            finally
+            {
+                oData.Close();
+            }
 
             HttpContext.Current.Application[sSessionName] = htTemp;
         }

@@ -204,7 +204,11 @@ public class HealthShareUtil
                 }
                 oData.Close();
             }
-            catch (System.Exception)
+            catch (FormatException)
+            {
+
+            }
+            catch (ArgumentOutOfRangeException)
             {
 
             }
@@ -392,9 +396,9 @@ public class HealthShareUtil
         string sName = oName.ToString();
         string sGuy;
         if (sSexID == "1")
-            sGuy = "<Font Color=Blue>" + sName + "</Font>";
+            sGuy = "<Font Color=Blue>" + HttpUtility.HtmlEncode(sName) + "</Font>";
         else
-            sGuy = "<Font Color=Red>" + sName + "</Font>";
+            sGuy = "<Font Color=Red>" + HttpUtility.HtmlEncode(sName) + "</Font>";
 
         return sGuy;
     }

@@ -92,6 +92,7 @@ public class DatabaseTests : IClassFixture<StandIn>
         Assert.True(HealthInfo.CheckSchoolGovPW("213601", Util.StringToSha1Base64("Tainan2025")));
         Assert.False(HealthInfo.CheckSchoolGovPW("213601", Util.StringToSha1Base64("Tainan2026")));
         Assert.False(HealthInfo.CheckSchoolGovPW("213602", Util.StringToSha1Base64("short")));
+        Assert.False(HealthInfo.CheckSchoolGovPW("999999", Util.StringToSha1Base64("Tainan2025")));
     }
 
     [Fact]

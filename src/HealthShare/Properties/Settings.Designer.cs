@@ -32,5 +32,14 @@ namespace HealthShare.Properties {
                 return ((string)(this["Gov"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SuperPWKey {
+            get {
+                return ((string)(this["SuperPWKey"]));
+            }
+        }
     }
 }
