@@ -393,12 +393,12 @@ public class HealthShareUtil
     public static string ColorGuy(object oName, object oSexID)
     {
         string sSexID = oSexID.ToString();
-        string sName = oName.ToString();
+        string sName = HttpUtility.HtmlEncode(oName.ToString());
         string sGuy;
         if (sSexID == "1")
-            sGuy = "<Font Color=Blue>" + HttpUtility.HtmlEncode(sName) + "</Font>";
+            sGuy = "<Font Color=Blue>" + sName + "</Font>";
         else
-            sGuy = "<Font Color=Red>" + HttpUtility.HtmlEncode(sName) + "</Font>";
+            sGuy = "<Font Color=Red>" + sName + "</Font>";
 
         return sGuy;
     }
