@@ -150,7 +150,7 @@ public class HealthInfo
     public static string TMilkForeverRegular = @"(([1-4]{1}[1-8]{1}[DMFEdmfegGsS]{1})|([5-8]{1}[1-5]{1}[DMFEdmfegGsS]{1}))*";
     public static string TMilkForeverRegularErrMsg = @"三個字元為一組, 第一個字元1或5或8或4,第二個字元1-8,第一個字元M或D或F或E或0或S";
 
-    private static System.Collections.Hashtable GeHashTable(string sSql, string sKeyField, string sValueField, string sSessionName)
+    private static System.Collections.Hashtable GetHashTable(string sSql, string sKeyField, string sValueField, string sSessionName)
     {
         Hashtable htTemp;
         if (HttpContext.Current.Application[sSessionName] == null)

@@ -118,48 +118,48 @@ namespace HealthShare {
                 this.EndInit();
             }
             
-            private AccNeatRowChangeEventHandler dh;
-            private AccNeatRowChangeEventHandler di;
-            private AccNeatRowChangeEventHandler dj;
-            private AccNeatRowChangeEventHandler dk;
+            private AccNeatRowChangeEventHandler accNeatRowChanging;
+            private AccNeatRowChangeEventHandler accNeatRowChanged;
+            private AccNeatRowChangeEventHandler accNeatRowDeleting;
+            private AccNeatRowChangeEventHandler accNeatRowDeleted;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccNeatRowChangeEventHandler AccNeatRowChanging {
                 add {
-                    this.dh += value;
+                    this.accNeatRowChanging += value;
                 }
                 remove {
-                    this.dh -= value;
+                    this.accNeatRowChanging -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccNeatRowChangeEventHandler AccNeatRowChanged {
                 add {
-                    this.di += value;
+                    this.accNeatRowChanged += value;
                 }
                 remove {
-                    this.di -= value;
+                    this.accNeatRowChanged -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccNeatRowChangeEventHandler AccNeatRowDeleting {
                 add {
-                    this.dj += value;
+                    this.accNeatRowDeleting += value;
                 }
                 remove {
-                    this.dj -= value;
+                    this.accNeatRowDeleting -= value;
                 }
             }
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AccNeatRowChangeEventHandler AccNeatRowDeleted {
                 add {
-                    this.dk += value;
+                    this.accNeatRowDeleted += value;
                 }
                 remove {
-                    this.dk -= value;
+                    this.accNeatRowDeleted -= value;
                 }
             }
             
@@ -592,8 +592,8 @@ namespace HealthShare {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.di != null)) {
-                    this.di(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
+                if ((this.accNeatRowChanged != null)) {
+                    this.accNeatRowChanged(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
                 }
             }
             
@@ -601,8 +601,8 @@ namespace HealthShare {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dh != null)) {
-                    this.dh(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
+                if ((this.accNeatRowChanging != null)) {
+                    this.accNeatRowChanging(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
                 }
             }
             
@@ -610,8 +610,8 @@ namespace HealthShare {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dk != null)) {
-                    this.dk(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
+                if ((this.accNeatRowDeleted != null)) {
+                    this.accNeatRowDeleted(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
                 }
             }
             
@@ -619,8 +619,8 @@ namespace HealthShare {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dj != null)) {
-                    this.dj(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
+                if ((this.accNeatRowDeleting != null)) {
+                    this.accNeatRowDeleting(this, new AccNeatRowChangeEvent(((AccNeatRow)(e.Row)), e.Action));
                 }
             }
 
