@@ -27,10 +27,8 @@ public class HealthShareUtil
     public static int CountDMF(string sTee)
     {
         int iRet = 0;
-        char c;
-        foreach (char c_loopVariable in sTee)
+        foreach (char c in sTee)
         {
-            c = c_loopVariable;
             switch (c)
             {
                 case 'd':
@@ -95,22 +93,21 @@ public class HealthShareUtil
     public static string Pos_No(int Pos, int ForeverORMilk)
     {
         string sNo = "";
-        string sPos = "";
         int num = 0;
 
         if (ForeverORMilk == 1)
         {
-            if (Pos < 8) { sNo = "1"; num = 8 - Pos; sPos = num.ToString(); }
-            else if (Pos < 16) { sNo = "2"; num = Pos - 7; sPos = num.ToString(); }
-            else if (Pos < 24) { sNo = "4"; num = 24 - Pos; sPos = num.ToString(); }
-            else if (Pos < 32) { sNo = "3"; num = Pos - 23; sPos = num.ToString(); }
+            if (Pos < 8) { sNo = "1"; num = 8 - Pos; }
+            else if (Pos < 16) { sNo = "2"; num = Pos - 7; }
+            else if (Pos < 24) { sNo = "4"; num = 24 - Pos; }
+            else if (Pos < 32) { sNo = "3"; num = Pos - 23; }
         }
         else
         {
-            if (Pos < 5) { sNo = "5"; num = 5 - Pos; sPos = num.ToString(); }
-            else if (Pos < 10) { sNo = "6"; num = Pos - 4; sPos = num.ToString(); }
-            else if (Pos < 15) { sNo = "8"; num = 15 - Pos; sPos = num.ToString(); }
-            else if (Pos < 20) { sNo = "7"; num = Pos - 14; sPos = num.ToString(); }
+            if (Pos < 5) { sNo = "5"; num = 5 - Pos; }
+            else if (Pos < 10) { sNo = "6"; num = Pos - 4; }
+            else if (Pos < 15) { sNo = "8"; num = 15 - Pos; }
+            else if (Pos < 20) { sNo = "7"; num = Pos - 14; }
         }
 
         return (sNo + num.ToString());
@@ -128,7 +125,6 @@ public class HealthShareUtil
         for (int i = 0; i <= len - 1; i++)
         {
             string sLook = sNoTee.Substring(i * 3, 3);
-            string sW = sLook.Substring(0, 2);
             No_Pos(sLook, ref sForever, ref sMilk);
         }
 
@@ -238,9 +234,7 @@ public class HealthShareUtil
 
     public static int GradeIDToYears(int iGradeID,int iSchYearsNow)
     {
-        int iYearsTmp = 0;
-
-        int Years = iSchYearsNow - iYearsTmp - iGradeID + 1;
+        int Years = iSchYearsNow - iGradeID + 1;
         return Years;
     }
 
