@@ -6,7 +6,8 @@ using HealthShare.dsCheckTableAdapters;
 using WillNs;
 
 // Makes the Health database on a running SQL Server (or its stand-in, see the README), adds two
-// second-grade students of class 1 with a check and a lab row each, and prints what a few jobs give.
+// second-grade students of class 1 with a check and a lab row each, and prints what a few of
+// HealthShare's methods give.
 class Program
 {
     static void Exec(string sql, params object[] aoNameValue)

@@ -5,7 +5,7 @@ using Xunit;
 public class GradeTests
 {
     [Fact]
-    public void GradeAndSchoolYearJob()
+    public void GradesAndSchoolYearsConvertBothWays()
     {
         Se.siSchYearsNow = 114;
         Se.eSchoolRank = enSchoolRank.Junior;

@@ -4,7 +4,7 @@ using Xunit;
 public class ToothTests
 {
     [Fact]
-    public void ToothChartJob()
+    public void ToothCodesBecomeTheChartAndBack()
     {
         string sTee = HealthShareUtil.NoTee_Tee("11D52m");
         Assert.Equal(new string(' ', 7) + "D" + new string(' ', 24) + "," + "   m" + new string(' ', 16), sTee);
